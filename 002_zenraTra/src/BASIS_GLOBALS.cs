@@ -96,6 +96,13 @@ namespace zenraTra
 
         public MainMenu BasisHauptMenue = null;
         public ContextMenu BasisKontextMenue = null;
+        public MenuItem[] ProgrammMenueItems = null;   // Einträge des Programmmenüs
+
+        /// <summary>
+        /// Number of the window among the windows of its type in an MDI window; 0 until it is
+        /// given. Above 1 it is part of the settings file name.
+        /// </summary>
+        public int ProgrammNr = 0;
 
         public StatusBar StBar = null;      // Basis-Statusbar
         private bool StBarAnzeige_Privat = false;   // Schutz
