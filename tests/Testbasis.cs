@@ -82,6 +82,18 @@ namespace Tests
             return Fenster;
         }
 
+        // alle Steuerelemente eines Typs in einem Fenster
+        protected static IEnumerable<T> Elemente<T>(Control Eltern) where T : Control
+        {
+            foreach (Control Kind in Eltern.Controls)
+            {
+                if (Kind is T)
+                    yield return (T)Kind;
+                foreach (T Enkel in Elemente<T>(Kind))
+                    yield return Enkel;
+            }
+        }
+
         protected static string Datei(string Name)
         {
             return Path.Combine(Programmordner, Name);
