@@ -610,9 +610,7 @@ namespace Anw1
                         (this.WebLinkLabel_LinkClicked);
                     WebLink.Text = ANW1_TEXTE.ProjektTexte[BGlobals.User_Language-1, 1];
                     WebLink.TextAlign = ContentAlignment.MiddleCenter;
-                    string ErsterName = "http://www.vendor.example";
-                    // IndexOf gives the link's start in the localized text; the text must contain
-                    // the address or the link start is -1.
+                    string ErsterName = "http://www.softwarehaus.example";
                     WebLink.Links.Add(WebLink.Text.IndexOf(ErsterName), ErsterName.Length, 
                         @"http://www.vendor.example");
                     Info.textBoxDescription.Text = "";
