@@ -15,11 +15,13 @@ namespace Tests
     /// <summary>
     /// Every test starts and ends with no settings, key or log files in the program folder
     /// (Application.StartupPath, the test host's folder) and no open window. Modal windows are
-    /// closed as soon as they open; their texts are kept in Meldungen.
+    /// answered as soon as they open: by Antwort when it takes them, else with their accept
+    /// button or by closing; their texts are kept in Meldungen.
     /// </summary>
     public abstract class Testbasis : IDisposable
     {
         protected readonly List<string> Meldungen = new List<string>();
+        protected Func<Form, bool> Antwort = Dialog => false;
         private readonly Timer Waechter = new Timer { Interval = 50 };
         protected static readonly string Programmordner = Application.StartupPath;
 
@@ -31,7 +33,12 @@ namespace Tests
                 foreach (Form Dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     Meldungen.Add(Inhalt(Dialog));
-                    Dialog.Close();
+                    if (Antwort(Dialog))
+                        continue;
+                    if (Dialog.AcceptButton != null)
+                        Dialog.AcceptButton.PerformClick();
+                    else
+                        Dialog.Close();
                 }
             };
             Waechter.Start();
