@@ -5,6 +5,7 @@ namespace MDIPrj {
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.IO;//FileMode
+    using System.Linq;//OfType
     using System.Media;//SystemSounds
     using System.Runtime.InteropServices;//Marshal
     using System.Security.Cryptography;//SHA512Managed
@@ -371,6 +372,8 @@ namespace MDIPrj {
                 return;
             }
             try {
+                if (ActiveMdiChild is Anw1.ANWENDUNG1)//den offenen Dialog der Anwendung 1 dem aktiven Fenster übergeben
+                    MDIGlobals.Anw1_Dialog = ((Anw1.ANWENDUNG1)ActiveMdiChild).A1Dialog = Application.OpenForms.OfType<Anw1.ANW1_DIALOG>().FirstOrDefault();
                 // The shared dialog is redirected to the globals of the newly active child. It is
                 // reloaded only when that child already has a title.
                 if ((ActiveMdiChild is Anw1.ANWENDUNG1) && (MDIGlobals.Anw1_Dialog != null)) {
@@ -622,7 +625,7 @@ namespace MDIPrj {
                     MDIGlobals.StBar.Visible = !MDIGlobals.StBar.Visible;//Anzeige an-/abschalten
                     // The saved flag follows the actual visibility, so it can be written to the
                     // init file.
-                    MDIGlobals.StBarAnzeige = MDIGlobals.StBar.Visible;
+                    MDIGlobals.StBarAnzeige = MDIGlobals.FormenMenueItems[3].Checked = MDIGlobals.StBar.Visible;
                     break;
                 case 4:
                     //Eintrag="Alle Formen Minimieren"
