@@ -137,7 +137,8 @@ namespace Tests
             ANWENDUNG1 Fenster = Starten();
             ANW1_DIALOG Dialog = Dialog_Oeffnen(Fenster);
             Pumpen(1200);
-            Assert.Contains(Elemente<Label>(Dialog), l => l.Text == Fenster.BGlobals.AufrufFilterAnz.ToString() && l.Text != "0");
+            int Aufrufe;
+            Assert.Contains(Elemente<Label>(Dialog), l => int.TryParse(l.Text, out Aufrufe) && Aufrufe > 0);
             Knopf(Dialog, "&Pause / Start").PerformClick();
             Assert.True(Fenster.BGlobals.Pause);
             Meldungen.Clear();

@@ -85,9 +85,9 @@ namespace Tests
             Klicken(Programm, 0);
             Klicken(Programm, 0);
             Klicken(Programm, 1);
-            Assert.Equal(new[] { 1, 2 }, Kinder<ANWENDUNG1>(MDI).Select(k => ((BASISPROJEKT)k).BGlobals.ProgrammNr));
+            Assert.Equal(new[] { 1, 2 }, Kinder<ANWENDUNG1>(MDI).Select(k => ((BASISPROJEKT)k).BGlobals.ProgrammNr).OrderBy(n => n));
             Assert.Equal(1, ((BASISPROJEKT)Kinder<BASISPROJEKT>(MDI).Single()).BGlobals.ProgrammNr);
-            ANWENDUNG1 Erstes = (ANWENDUNG1)Kinder<ANWENDUNG1>(MDI)[0];
+            ANWENDUNG1 Erstes = (ANWENDUNG1)Kinder<ANWENDUNG1>(MDI).Single(k => ((BASISPROJEKT)k).BGlobals.ProgrammNr == 1);
             Assert.Equal(2, Erstes.BGlobals.User_Language);
             Assert.Equal(ANW1_TEXTE.ProjektTexte[1, 3], Erstes.Text);
             Erstes.Close();
