@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Anw1;
 using MDIPrj;
@@ -261,11 +262,17 @@ namespace Tests
             Erstes.BGlobals.BasisHauptMenue.MenuItems[0].MenuItems[3].PerformClick();
             Pumpen(200);
             ANW1_DIALOG Dialog = Erstes.A1Dialog;
-            Zweites.Activate();
+            IntPtr Dialogfenster = Dialog.Handle;
+            // wie ein Mausklick unter Mono: das Fenster kommt nach vorn und meldet nur sich selbst aktiv
+            Zweites.BringToFront();
+            typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Zweites, new object[] { EventArgs.Empty });
             Pumpen(200);
             Assert.Same(Dialog, MDI.MDIGlobals.Anw1_Dialog);
             Assert.Same(Zweites.AGlobals, Dialog.AGlobals);
             Assert.Same(Dialog, Zweites.A1Dialog);
+            Assert.Same(Zweites, Dialog.Owner);
+            // mit dem neuen Besitzer in einem neuen Fenster wieder sichtbar
+            Assert.NotEqual(Dialogfenster, Dialog.Handle);
             Zweites.BGlobals.BasisHauptMenue.MenuItems[0].MenuItems[3].PerformClick();
             Pumpen(100);
             Assert.Single(Application.OpenForms.OfType<ANW1_DIALOG>());

@@ -25,6 +25,7 @@ namespace Anw1
 		private CheckBox SensorBox ;
 		private ToolTip Hinweise = new ToolTip() ;
 		private Timer Anzeige = new Timer() ;		// Aufrufe / s einmal je Sekunde
+		private Form Besitzer = null ;				// Besitzer beim letzten Laden
 		
 		public ANW1_DIALOG (ANW1_GLOBALS AGlobals, zenraTra.BASIS_GLOBALS BGlobals)
 		{
@@ -98,6 +99,11 @@ namespace Anw1
 		public void LoadHandler (object sender, EventArgs e)
 		{
 			int lang = BGlobals.User_Language - 1 ;
+			// Mono zeigt einen Dialog, dessen Besitzer wechselt, erst in einem neuen Fenster wieder an
+			bool Besitzerwechsel = (Besitzer != null && Owner != Besitzer) ;
+			Besitzer = Owner ;
+			if (Besitzerwechsel)
+				RecreateHandle() ;
 			// beim Setzen der Steuerelemente nichts auslösen
 			AGlobals.Anw1Dialog_Init = false ;
 			Text = Texte.Dialogtexte[lang, 0] + ANW1_TEXTE.ProjektTexte[lang, 0] ;

@@ -466,6 +466,7 @@ namespace MDIPrj {
                     case 0://Eintrag "Neue Form (Typ 1)"
                         Anw1.ANWENDUNG1 Anwendung_1 = new Anw1.ANWENDUNG1();
                         Anwendung_1.MdiParent = this;
+                        Anwendung_1.Activated += (s, e) => OnMdiChildActivate(EventArgs.Empty);//Mono meldet das Anklicken eines Fensters mit Zeichenfläche nur dem Fenster
                         // The number is given before the globals are set, so a new child gets the
                         // smallest free number of its own form type.
                         Programmnummer(Anwendung_1);
