@@ -140,7 +140,7 @@ namespace Tests
             ToolStripMenuItem Programm = MDI.MDIGlobals.HauptMenueItems[0];
             Klicken(Programm, 0);
             Klicken(Programm, 0);
-            ((ANWENDUNG1)Kinder<ANWENDUNG1>(MDI)[1]).BGlobals.BasisHauptMenue.MenuItems[0].MenuItems[2].MenuItems[1].PerformClick();
+            ((ANWENDUNG1)Kinder<ANWENDUNG1>(MDI).Single(k => ((BASISPROJEKT)k).BGlobals.ProgrammNr == 2)).BGlobals.BasisHauptMenue.MenuItems[0].MenuItems[2].MenuItems[1].PerformClick();
             string Konfiguration = Path.Combine(Programmordner, "Konfigurationen", "MDIInit_Daten.bin");
             Directory.CreateDirectory(Path.GetDirectoryName(Konfiguration));
             MDI.MDI_Konfiguration_Speichern(Konfiguration);
@@ -148,7 +148,8 @@ namespace Tests
                 Directory.GetFiles(Path.GetDirectoryName(Konfiguration)).Select(Path.GetFileName).OrderBy(n => n));
             Klicken(Programm, 4);
             MDI.MDI_Konfiguration_Laden(Konfiguration);
-            Assert.Equal(new[] { 1, 2 }, Kinder<ANWENDUNG1>(MDI).Select(k => ((ANWENDUNG1)k).AGlobals.Raumgrafik).OrderBy(n => n));
+            // jedes Fenster erhält wieder die Einstellungen seiner Nummer
+            Assert.Equal(new[] { 2, 1 }, Kinder<ANWENDUNG1>(MDI).OrderBy(k => ((BASISPROJEKT)k).BGlobals.ProgrammNr).Select(k => ((ANWENDUNG1)k).AGlobals.Raumgrafik));
             MDI.StatusBarText_Init();
             Assert.EndsWith("Konfigurationen", MDI.MDIGlobals.StBar.Items[0].Text);
             Assert.Equal(MDI.MDIGlobals.MessageBoxTexte[0, 7], MDI.MDIGlobals.StBar.Items[0].ToolTipText);
