@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Anw1;
 using Xunit;
@@ -198,6 +199,19 @@ namespace Tests
             ANWENDUNG1 Fenster = Starten();
             Fenster.BGlobals.BasisHauptMenue.MenuItems[0].MenuItems[5].PerformClick();
             Pumpen(100);
+            Assert.True(Fenster.IsDisposed);
+            Assert.True(File.Exists(Datei("Anw1_Daten.bin")));
+        }
+
+        [Fact]
+        public void A8_Beenden_aus_dem_Kontextmenue_schliesst_auch_wenn_es_danach_zuklappt()
+        {
+            ANWENDUNG1 Fenster = Starten();
+            ContextMenu Kontext = Fenster.BGlobals.BasisKontextMenue;
+            Kontext.MenuItems[5].PerformClick();
+            Pumpen(100);
+            // unter Mono klappt das Kontextmenü erst nach dem Klick zu
+            typeof(ContextMenu).GetMethod("OnCollapse", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Kontext, new object[] { EventArgs.Empty });
             Assert.True(Fenster.IsDisposed);
             Assert.True(File.Exists(Datei("Anw1_Daten.bin")));
         }

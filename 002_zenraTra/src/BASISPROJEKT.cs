@@ -368,7 +368,7 @@ namespace zenraTra
             Kontextmenue.MenuItems[0].Checked = BGlobals.Pause;
             Kontextmenue.MenuItems[2].Checked = BGlobals.BasisHauptMenueAnzeige;
             Kontextmenue.MenuItems[3].Checked = BGlobals.StBarAnzeige;
-            Kontextmenue.Collapse += new EventHandler(MenuCompleteHandler);
+            Kontextmenue.Collapse += (m, e) => { if (!IsDisposed) MenuCompleteHandler(m, e); };
             BGlobals.FormPanel.ContextMenu = Kontextmenue;
             if (BasisKontextMenue != null)
                 BasisKontextMenue.Dispose();
