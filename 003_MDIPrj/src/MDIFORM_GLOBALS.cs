@@ -47,7 +47,7 @@ namespace MDIPrj {
         public string[,,] FormenMenueTexte = new string[6, 8, 2];
         public string[,,] HilfeMenueTexte = new string[6, 4, 2];
         public string[,,] SpracheMenueTexte = new string[6, 7, 2];
-        public string[,,] HtSpracheMenueTexte = new string[6, 7, 2];
+        public string[,,] HtSpracheMenueTexte;
         public MDIFORM_GLOBALS(MDI_FORM MDIForm) {
             this.MDIForm = MDIForm;
             //Deutsch
@@ -620,96 +620,9 @@ namespace MDIPrj {
             SpracheMenueTexte[5, 5, 1] = "langue du programme et de l'aide: Français";
             SpracheMenueTexte[5, 6, 0] = "&Langue d'aide";
             SpracheMenueTexte[5, 6, 1] = "choisit la langue des documents d'aide";
-            //HtSpracheMenueTexte - Deutsch
-            HtSpracheMenueTexte[0, 0, 0] = "&Deutsch";
-            HtSpracheMenueTexte[0, 0, 1] = "Sprache der Hilfedokumente: Deutsch";
-            HtSpracheMenueTexte[0, 1, 0] = "&Englisch";
-            HtSpracheMenueTexte[0, 1, 1] = "Sprache der Hilfedokumente: Englisch";
-            HtSpracheMenueTexte[0, 2, 0] = "&Spanisch";
-            HtSpracheMenueTexte[0, 2, 1] = "Sprache der Hilfedokumente: Spanisch";
-            HtSpracheMenueTexte[0, 3, 0] = "&Portugiesisch";
-            HtSpracheMenueTexte[0, 3, 1] = "Sprache der Hilfedokumente: Portugiesisch";
-            HtSpracheMenueTexte[0, 4, 0] = "&Italienisch";
-            HtSpracheMenueTexte[0, 4, 1] = "Sprache der Hilfedokumente: Italienisch";
-            HtSpracheMenueTexte[0, 5, 0] = "&Französisch";
-            HtSpracheMenueTexte[0, 5, 1] = "Sprache der Hilfedokumente: Französisch";
-            HtSpracheMenueTexte[0, 6, 0] = "&andere";
-            HtSpracheMenueTexte[0, 6, 1] = "Sprache der Hilfedokumente: andere";
-            //HtSpracheMenueTexte - Englisch
-            HtSpracheMenueTexte[1, 0, 0] = "&German";
-            HtSpracheMenueTexte[1, 0, 1] = "language of the help-documents: German";
-            HtSpracheMenueTexte[1, 1, 0] = "&English";
-            HtSpracheMenueTexte[1, 1, 1] = "language of the help-documents: English";
-            HtSpracheMenueTexte[1, 2, 0] = "&Spanish";
-            HtSpracheMenueTexte[1, 2, 1] = "language of the help-documents: Spanish";
-            HtSpracheMenueTexte[1, 3, 0] = "&Portuguese";
-            HtSpracheMenueTexte[1, 3, 1] = "language of the help-documents: Portuguese";
-            HtSpracheMenueTexte[1, 4, 0] = "&Italian";
-            HtSpracheMenueTexte[1, 4, 1] = "language of the help-documents: Italian";
-            HtSpracheMenueTexte[1, 5, 0] = "&French";
-            HtSpracheMenueTexte[1, 5, 1] = "language of the help-documents: French";
-            HtSpracheMenueTexte[1, 6, 0] = "&other";
-            HtSpracheMenueTexte[1, 6, 1] = "language of the help-documents: other";
-            //HtSpracheMenueTexte - Spanisch
-            HtSpracheMenueTexte[2, 0, 0] = "&Alemán";
-            HtSpracheMenueTexte[2, 0, 1] = "idioma de los documentos de ayuda: Alemán";
-            HtSpracheMenueTexte[2, 1, 0] = "&Inglés";
-            HtSpracheMenueTexte[2, 1, 1] = "idioma de los documentos de ayuda: Inglés";
-            HtSpracheMenueTexte[2, 2, 0] = "&Español";
-            HtSpracheMenueTexte[2, 2, 1] = "idioma de los documentos de ayuda: Español";
-            HtSpracheMenueTexte[2, 3, 0] = "&Portugués";
-            HtSpracheMenueTexte[2, 3, 1] = "idioma de los documentos de ayuda: Portugués";
-            HtSpracheMenueTexte[2, 4, 0] = "&Italiano";
-            HtSpracheMenueTexte[2, 4, 1] = "idioma de los documentos de ayuda: Italiano";
-            HtSpracheMenueTexte[2, 5, 0] = "&Francés";
-            HtSpracheMenueTexte[2, 5, 1] = "idioma de los documentos de ayuda: Francés";
-            HtSpracheMenueTexte[2, 6, 0] = "&otro";
-            HtSpracheMenueTexte[2, 6, 1] = "idioma de los documentos de ayuda: otro";
-            //HtSpracheMenueTexte - Portugiesisch
-            HtSpracheMenueTexte[3, 0, 0] = "&Alemão";
-            HtSpracheMenueTexte[3, 0, 1] = "idioma dos documentos de ajuda: Alemão";
-            HtSpracheMenueTexte[3, 1, 0] = "&Inglês";
-            HtSpracheMenueTexte[3, 1, 1] = "idioma dos documentos de ajuda: Inglês";
-            HtSpracheMenueTexte[3, 2, 0] = "&Espanhol";
-            HtSpracheMenueTexte[3, 2, 1] = "idioma dos documentos de ajuda: Espanhol";
-            HtSpracheMenueTexte[3, 3, 0] = "&Português";
-            HtSpracheMenueTexte[3, 3, 1] = "idioma dos documentos de ajuda: Português";
-            HtSpracheMenueTexte[3, 4, 0] = "&Italiano";
-            HtSpracheMenueTexte[3, 4, 1] = "idioma dos documentos de ajuda: Italiano";
-            HtSpracheMenueTexte[3, 5, 0] = "&Francês";
-            HtSpracheMenueTexte[3, 5, 1] = "idioma dos documentos de ajuda: Francês";
-            HtSpracheMenueTexte[3, 6, 0] = "&outro";
-            HtSpracheMenueTexte[3, 6, 1] = "idioma dos documentos de ajuda: outro";
-            //HtSpracheMenueTexte - Italienisch
-            HtSpracheMenueTexte[4, 0, 0] = "&Tedesco";
-            HtSpracheMenueTexte[4, 0, 1] = "lingua dei documenti di aiuto: Tedesco";
-            HtSpracheMenueTexte[4, 1, 0] = "&Inglese";
-            HtSpracheMenueTexte[4, 1, 1] = "lingua dei documenti di aiuto: Inglese";
-            HtSpracheMenueTexte[4, 2, 0] = "&Spagnolo";
-            HtSpracheMenueTexte[4, 2, 1] = "lingua dei documenti di aiuto: Spagnolo";
-            HtSpracheMenueTexte[4, 3, 0] = "&Portoghese";
-            HtSpracheMenueTexte[4, 3, 1] = "lingua dei documenti di aiuto: Portoghese";
-            HtSpracheMenueTexte[4, 4, 0] = "&Italiano";
-            HtSpracheMenueTexte[4, 4, 1] = "lingua dei documenti di aiuto: Italiano";
-            HtSpracheMenueTexte[4, 5, 0] = "&Francese";
-            HtSpracheMenueTexte[4, 5, 1] = "lingua dei documenti di aiuto: Francese";
-            HtSpracheMenueTexte[4, 6, 0] = "&altro";
-            HtSpracheMenueTexte[4, 6, 1] = "lingua dei documenti di aiuto: altro";
-            //HtSpracheMenueTexte - Französisch
-            HtSpracheMenueTexte[5, 0, 0] = "&Allemand";
-            HtSpracheMenueTexte[5, 0, 1] = "langue des documents d'aide: Allemand";
-            HtSpracheMenueTexte[5, 1, 0] = "&Anglais";
-            HtSpracheMenueTexte[5, 1, 1] = "langue des documents d'aide: Anglais";
-            HtSpracheMenueTexte[5, 2, 0] = "&Espagnol";
-            HtSpracheMenueTexte[5, 2, 1] = "langue des documents d'aide: Espagnol";
-            HtSpracheMenueTexte[5, 3, 0] = "&Portugais";
-            HtSpracheMenueTexte[5, 3, 1] = "langue des documents d'aide: Portugais";
-            HtSpracheMenueTexte[5, 4, 0] = "&Italien";
-            HtSpracheMenueTexte[5, 4, 1] = "langue des documents d'aide: Italien";
-            HtSpracheMenueTexte[5, 5, 0] = "&Français";
-            HtSpracheMenueTexte[5, 5, 1] = "langue des documents d'aide: Français";
-            HtSpracheMenueTexte[5, 6, 0] = "&autre";
-            HtSpracheMenueTexte[5, 6, 1] = "langue des documents d'aide: autre";
+            //HtSpracheMenueTexte: die Hilfesprachen des Basisprojekts
+            new zenraTra.BASIS_MENUE_TEXTE();
+            HtSpracheMenueTexte = zenraTra.BASIS_MENUE_TEXTE.HtSpracheMenueTexte;
         }
     }
 }
