@@ -163,6 +163,8 @@ namespace Tests
             string Aussen = Path.Combine(Path.GetTempPath(), "MDI_Aussen", "MDIInit_Daten.bin");
             Directory.CreateDirectory(Path.GetDirectoryName(Aussen));
             File.Copy(Datei("MDIInit_Daten.bin"), Aussen, true);
+            // der Dateidialog öffnet im Konfigurationsverzeichnis, sonst im zuletzt benutzten Ordner von Mono
+            Directory.CreateDirectory(Datei("Konfigurationen"));
             int Versuche = 0;
             // im Dateidialog die Datei außerhalb wählen, ein zweites Mal nur schließen
             Antwort = Dialog =>
