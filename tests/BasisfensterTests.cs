@@ -39,6 +39,27 @@ namespace Tests
             Assert.Empty(Meldungen);
         }
 
+        // Scheitert schon der Fenster-Konstruktor (hier: kein Bildschirm), meldet Main den ursprünglichen Fehler
+        [Theory]
+        [InlineData(typeof(BASISPROJEKT))]
+        [InlineData(typeof(MDIPrj.MDI_FORM))]
+        public void Z1_Start_ohne_Bildschirm_meldet_den_urspruenglichen_Fehler(Type Fenstertyp)
+        {
+            System.Diagnostics.ProcessStartInfo Start = new System.Diagnostics.ProcessStartInfo("mono", "\"" + new Uri(Fenstertyp.Assembly.CodeBase).LocalPath + "\"")
+            {
+                UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true, WorkingDirectory = Path.GetTempPath()
+            };
+            Start.EnvironmentVariables.Remove("DISPLAY");
+            using (System.Diagnostics.Process Programm = System.Diagnostics.Process.Start(Start))
+            {
+                System.Threading.Tasks.Task<string> Standardausgabe = Programm.StandardOutput.ReadToEndAsync();
+                string Ausgabe = Programm.StandardError.ReadToEnd() + Standardausgabe.Result;
+                Assert.True(Programm.WaitForExit(60000));
+                Assert.Contains("Could not open display", Ausgabe);
+                Assert.DoesNotContain("NullReferenceException", Ausgabe);
+            }
+        }
+
         [Fact]
         public void Z2_Zeitschalter_ruft_Programm_auf_und_Groessenaenderung_erneuert_die_Bitmap()
         {

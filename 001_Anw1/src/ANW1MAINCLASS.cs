@@ -35,8 +35,9 @@ namespace Anw1
             }
             catch (Exception AusnahmeObjekt)
             {
-                // If the constructor itself fails, Appl1 is still null here and logging cannot
-                // happen.
+                // If the constructor itself fails, there is no window to log: the original error
+                // is passed on.
+                if (Appl1 == null) throw;
                 Appl1.Ausnahmeprotokollierung(AusnahmeObjekt, true);
             }
         }
@@ -47,7 +48,7 @@ namespace Anw1
             Exception AusnahmeObjekt = uexcea.ExceptionObject as Exception ;
             // The exception object may not be an Exception, in which case null is passed to the
             // logger.
-            Appl1.Ausnahmeprotokollierung(AusnahmeObjekt, true);
+            if (Appl1 != null) Appl1.Ausnahmeprotokollierung(AusnahmeObjekt, true);
         }
         private static void Application_ThreadException(object sender, ThreadExceptionEventArgs thexcea)
         {

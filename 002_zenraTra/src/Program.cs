@@ -40,7 +40,9 @@ namespace zenraTra
             }
             catch (Exception e)
             {
-                // Relies on BPrj having been assigned before the exception.
+                // Without a window (its constructor failed) there is no log: the original error
+                // is passed on.
+                if (BPrj == null) throw;
                 BPrj.Ausnahmeprotokollierung(e, true);
             }
         }
@@ -53,7 +55,7 @@ namespace zenraTra
             // ExceptionObject may be any object; when it is not an Exception, the cast yields null
             // and null is passed on.
             Exception inner = uexcea.ExceptionObject as Exception;
-            BPrj.Ausnahmeprotokollierung(inner, true);
+            if (BPrj != null) BPrj.Ausnahmeprotokollierung(inner, true);
         }
         // Ausnahmebehandlung für nicht behandelte Ausnahmen im Programm
         private static void Application_ThreadException(object sender,
