@@ -43,12 +43,13 @@ namespace MDIPrj {
                 MDIForm = new MDI_FORM();
                 Application.Run(MDIForm);
             } catch (Exception Ausnahme) {
+                if (MDIForm == null) throw;//ohne Fenster kein Protokoll
                 MDIForm.Ausnahmeprotokollierung(Ausnahme, true);
             }
         }
         private static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs uexcea) {
             Exception Ausnahme = uexcea.ExceptionObject as Exception;
-            MDIForm.Ausnahmeprotokollierung(Ausnahme, true);
+            if (MDIForm != null) MDIForm.Ausnahmeprotokollierung(Ausnahme, true);
         }
         private static void Application_ThreadException(object sender, ThreadExceptionEventArgs thexcea) {
             Exception Ausnahme = thexcea.Exception;
