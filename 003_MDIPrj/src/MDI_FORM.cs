@@ -366,6 +366,7 @@ namespace MDIPrj {
             } catch (Exception Ausnahme) {
                 Ausnahmeprotokollierung(Ausnahme, true);
             }
+            base.OnLoad(e);
         }
         protected override void OnMdiChildActivate(EventArgs e) {
             base.OnMdiChildActivate(e);
