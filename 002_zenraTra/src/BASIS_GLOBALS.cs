@@ -219,7 +219,8 @@ namespace zenraTra
 	        }
 	        public override int GetHashCode()
 	        {
-		        return base.GetHashCode() ;
+		        // je Koordinate, damit 0 und -0 (gleich nach ==) denselben Wert liefern
+		        return X.GetHashCode() ^ Y.GetHashCode() ^ Z.GetHashCode() ;
 	        }
         }
 
