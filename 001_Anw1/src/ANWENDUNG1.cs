@@ -177,8 +177,8 @@ namespace Anw1
                 Rect.Y = p1.Y;
                 Rect.Width = p2.X - p1.X;
                 Rect.Height = p2.Y - p1.Y;
-                // zufällige Malfarbe (sichtbar)
-                Color MalFarbe = Color.FromKnownColor((KnownColor)(BGlobals.rand.Next(256-88)));
+                // zufällige Malfarbe (sichtbar): eine der benannten Farben AliceBlue bis YellowGreen
+                Color MalFarbe = Color.FromKnownColor((KnownColor)(BGlobals.rand.Next((int)KnownColor.AliceBlue, 256-88)));
                 MalStift = new Pen(MalFarbe);
                 MalPinsel = new SolidBrush(MalFarbe);
                 // Zufällige Zahl von 0 - 4, je nach Zufallsergebnis, Malfunktion ausführen
