@@ -178,7 +178,7 @@ namespace Anw1
                 Rect.Width = p2.X - p1.X;
                 Rect.Height = p2.Y - p1.Y;
                 // zufällige Malfarbe (sichtbar): eine der benannten Farben AliceBlue bis YellowGreen
-                Color MalFarbe = Color.FromKnownColor((KnownColor)(BGlobals.rand.Next((int)KnownColor.AliceBlue, 256-88)));
+                Color MalFarbe = Color.FromKnownColor((KnownColor)(BGlobals.rand.Next((int)KnownColor.AliceBlue, (int)KnownColor.YellowGreen + 1)));
                 MalStift = new Pen(MalFarbe);
                 MalPinsel = new SolidBrush(MalFarbe);
                 // Zufällige Zahl von 0 - 4, je nach Zufallsergebnis, Malfunktion ausführen
