@@ -440,7 +440,7 @@ namespace Anw1
                         {
                             // Dialog instanzieren
                             A1Dialog = new ANW1_DIALOG(AGlobals, BGlobals);
-                            A1Dialog.Owner = (Form)this;
+                            A1Dialog.Owner = this;
                             A1Dialog.Show();
                         }
                         else
@@ -518,7 +518,7 @@ namespace Anw1
                     {
                         // Dialog instanzieren
                         A1Dialog = new ANW1_DIALOG(AGlobals, BGlobals);
-                        A1Dialog.Owner = (Form)this;
+                        A1Dialog.Owner = this;
                         A1Dialog.Show();
                     }
                     else
@@ -655,7 +655,7 @@ namespace Anw1
                         WebLink.Font = NFont;
                         Info.textBoxDescription.Font = NFont;
                         // Infobox anzeigen
-                        Info.Owner = (Form)this;
+                        Info.Owner = this;
                         Info.ShowDialog();
                         Info.Dispose();
                     }

@@ -381,7 +381,7 @@ namespace MDIPrj {
                 if ((ActiveMdiChild is Anw1.ANWENDUNG1) && (MDIGlobals.Anw1_Dialog != null)) {
                     MDIGlobals.Anw1_Dialog.BGlobals = ((Anw1.ANWENDUNG1)ActiveMdiChild).BGlobals;
                     MDIGlobals.Anw1_Dialog.AGlobals = ((Anw1.ANWENDUNG1)ActiveMdiChild).AGlobals;
-                    MDIGlobals.Anw1_Dialog.Owner = (Anw1.ANWENDUNG1)ActiveMdiChild;
+                    MDIGlobals.Anw1_Dialog.Owner = ActiveMdiChild;
                     if (!(string.IsNullOrEmpty(((Anw1.ANWENDUNG1)ActiveMdiChild).Text))) {
                         MDIGlobals.Anw1_Dialog.LoadHandler(null, EventArgs.Empty);
                     }
