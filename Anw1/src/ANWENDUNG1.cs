@@ -255,30 +255,30 @@ namespace Anw1
                 // Menüzeile Kopftext
                 BasisHauptMenue.MenuItems[0].Text = "&"+ANW1_TEXTE.ProjektTexte[lang, 0];
                 // Ereignisbehandlungsroutine für Anwendungsmenü
-                EventHandler Eh = new EventHandler(this.ProgrammMenueOnClick);
-                EventHandler En = new EventHandler(this.ProgrammMenueOnSelect);
+                EventHandler Klick = new EventHandler(this.ProgrammMenueOnClick);
+                EventHandler Auswahl = new EventHandler(this.ProgrammMenueOnSelect);
                 // Menüelemente mit Text und Shortcut für Anwendungsmenü
                 MenuItem[] AnwMenuItems = new MenuItem[ANW1_MENUE_TEXTE.Anw1MenueTexte.GetLength(1)];
                 for (int i = 0; i < ANW1_MENUE_TEXTE.Anw1MenueTexte.GetLength(1); i++)
                 {
                     AnwMenuItems[i] = new MenuItem(
-                        ANW1_MENUE_TEXTE.Anw1MenueTexte[lang, i, 0], Eh);
-                    AnwMenuItems[i].Select += En;
+                        ANW1_MENUE_TEXTE.Anw1MenueTexte[lang, i, 0], Klick);
+                    AnwMenuItems[i].Select += Auswahl;
                 }
                 // Shortcut Ctrl+D is tied to the second program menu entry by position.
                 AnwMenuItems[1].Shortcut = Shortcut.CtrlD;
                 // Anwendungsmenü anhängen
                 BasisHauptMenue.MenuItems[0].MenuItems.AddRange(AnwMenuItems);
                 // Ereignisbehandlungsroutine
-                EventHandler O1h = new EventHandler(this.RaumgrafikMenueOnClick);
-                EventHandler O1n = new EventHandler(this.RaumgrafikMenueOnSelect);
+                EventHandler RaumgrafikKlick = new EventHandler(this.RaumgrafikMenueOnClick);
+                EventHandler RaumgrafikAuswahl = new EventHandler(this.RaumgrafikMenueOnSelect);
                 // Menüelemente Raumgrafik
                 MenuItem[] OptionenMenuItems = new MenuItem[ANW1_MENUE_TEXTE.RaumgrafikMenueTexte.GetLength(1)];
                 for (int i = 0; i < ANW1_MENUE_TEXTE.RaumgrafikMenueTexte.GetLength(1); i++)
                 {
                     OptionenMenuItems[i] = new MenuItem(
-                        ANW1_MENUE_TEXTE.RaumgrafikMenueTexte[lang, i, 0], O1h);
-                    OptionenMenuItems[i].Select += O1n;
+                        ANW1_MENUE_TEXTE.RaumgrafikMenueTexte[lang, i, 0], RaumgrafikKlick);
+                    OptionenMenuItems[i].Select += RaumgrafikAuswahl;
                     OptionenMenuItems[i].RadioCheck = true;
                 }
                 // Radiocheck einschalten
@@ -309,28 +309,28 @@ namespace Anw1
                 if (User_Language >= 1)
                     lang -= 1;
                 // Ereignisbehandlungsroutine
-                EventHandler Eh = new EventHandler(this.KontextMenueOnClick);
-                EventHandler En = new EventHandler(this.KontextMenueOnSelect);
+                EventHandler Klick = new EventHandler(this.KontextMenueOnClick);
+                EventHandler Auswahl = new EventHandler(this.KontextMenueOnSelect);
                 // Menüelemente für KontextMenü
                 MenuItem[] KontextMenuItems = new MenuItem[ANW1_MENUE_TEXTE.KontextMenueTexte.GetLength(1)];
                 for (int i = 0; i < ANW1_MENUE_TEXTE.KontextMenueTexte.GetLength(1); i++)
                 {
                     KontextMenuItems[i] = new MenuItem(
-                        ANW1_MENUE_TEXTE.KontextMenueTexte[lang, i, 0], Eh);
-                    KontextMenuItems[i].Select += En;
+                        ANW1_MENUE_TEXTE.KontextMenueTexte[lang, i, 0], Klick);
+                    KontextMenuItems[i].Select += Auswahl;
                 }
                 // Kontextmenü anhängen
                 BasisKontextMenue.MenuItems.AddRange(KontextMenuItems);
                 // Ereignisbehandlungsroutine
-                EventHandler O1h = new EventHandler(this.RaumgrafikMenueOnClick);
-                EventHandler O1n = new EventHandler(this.RaumgrafikMenueOnSelect);
+                EventHandler RaumgrafikKlick = new EventHandler(this.RaumgrafikMenueOnClick);
+                EventHandler RaumgrafikAuswahl = new EventHandler(this.RaumgrafikMenueOnSelect);
                 // Menüelemente Raumgrafik
                 MenuItem[] OptionenMenuItems = new MenuItem[ANW1_MENUE_TEXTE.RaumgrafikMenueTexte.GetLength(1)];
                 for (int i = 0; i < ANW1_MENUE_TEXTE.RaumgrafikMenueTexte.GetLength(1); i++)
                 {
                     OptionenMenuItems[i] = new MenuItem(
-                        ANW1_MENUE_TEXTE.RaumgrafikMenueTexte[lang, i, 0], O1h);
-                    OptionenMenuItems[i].Select += O1n;
+                        ANW1_MENUE_TEXTE.RaumgrafikMenueTexte[lang, i, 0], RaumgrafikKlick);
+                    OptionenMenuItems[i].Select += RaumgrafikAuswahl;
                     OptionenMenuItems[i].RadioCheck = true;
                 }
                 // Radiocheck einschalten

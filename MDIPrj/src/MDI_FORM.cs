@@ -422,10 +422,10 @@ namespace MDIPrj {
             for (i = 0; i < MdiChildren.Length; i++) {
                 // Every child is cast to BASISPROJEKT, so each MDI child has to derive from it.
                 // The current mode is passed on to children in list order up to the active one.
-                zenraTra.BASISPROJEKT ActiveChild = (zenraTra.BASISPROJEKT)MdiChildren[i];//Instanz Basisprojekt
-                ActiveChild.BGlobals.TESTVERSION = MDIGlobals.TESTVERSION;
-                if (ActiveChild == ActiveMdiChild) {
-                    ActiveChild.MenuCompleteHandler(null, EventArgs.Empty);
+                zenraTra.BASISPROJEKT Child = (zenraTra.BASISPROJEKT)MdiChildren[i];//Instanz Basisprojekt
+                Child.BGlobals.TESTVERSION = MDIGlobals.TESTVERSION;
+                if (Child == ActiveMdiChild) {
+                    Child.MenuCompleteHandler(null, EventArgs.Empty);
                     break;
                 }
             }//for i
