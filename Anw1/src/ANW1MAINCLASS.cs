@@ -45,16 +45,14 @@ namespace Anw1
         private static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs uexcea)
         {
             // Protokollierung von Ausnahmen
-            Exception AusnahmeObjekt = uexcea.ExceptionObject as Exception ;
             // The exception object may not be an Exception, in which case null is passed to the
             // logger.
-            if (Appl1 != null) Appl1.Ausnahmeprotokollierung(AusnahmeObjekt, true);
+            if (Appl1 != null) Appl1.Ausnahmeprotokollierung(uexcea.ExceptionObject as Exception, true);
         }
         private static void Application_ThreadException(object sender, ThreadExceptionEventArgs thexcea)
         {
             // Protokollierung von Ausnahmen
-            Exception AusnahmeObjekt = thexcea.Exception ;
-            Appl1.Ausnahmeprotokollierung(AusnahmeObjekt, true);
+            Appl1.Ausnahmeprotokollierung(thexcea.Exception, true);
         }
     }
 }

@@ -239,8 +239,7 @@ namespace Anw1
                 if (this.InvokeRequired)
                 {
                     // Delegate für Win-Thread
-                    ErzeugeFormMenuesDelegate AElement = new ErzeugeFormMenuesDelegate(ErzeugeFormMenues);
-                    this.BeginInvoke(AElement, new object[] { BasisHauptMenue, BasisKontextMenue, User_Language });
+                    this.BeginInvoke(new ErzeugeFormMenuesDelegate(ErzeugeFormMenues), new object[] { BasisHauptMenue, BasisKontextMenue, User_Language });
                     // Thread verlassen
                     return;
                 }
@@ -414,10 +413,9 @@ namespace Anw1
                 if (this.InvokeRequired)
                 {
                     // Delegate für Win-Thread
-                    ProgrammMenueOnClickDelegate PElement = new ProgrammMenueOnClickDelegate(ProgrammMenueOnClick);
                     // Unlike the menu builder, this waits for the UI thread to finish the click
                     // before returning.
-                    IAsyncResult Res = this.BeginInvoke(PElement, new object[] { menue, e });
+                    IAsyncResult Res = this.BeginInvoke(new ProgrammMenueOnClickDelegate(ProgrammMenueOnClick), new object[] { menue, e });
                     // Warten auf Beendigung des Thread-Aufrufes
                     this.EndInvoke(Res);
                     // Thread verlassen
@@ -677,10 +675,9 @@ namespace Anw1
                 if (this.InvokeRequired)
                 {
                     // Delegaten für Win-Thread
-                    EventHandler AElement = new EventHandler(this.Lichtsensor_Handler);
                     // Sensor events may arrive on another thread and are posted to the UI thread
                     // without waiting.
-                    this.BeginInvoke(AElement, new object[] { sender, ea });
+                    this.BeginInvoke(new EventHandler(this.Lichtsensor_Handler), new object[] { sender, ea });
                     // Thread verlassen
                     return;
                 }

@@ -48,12 +48,10 @@ namespace MDIPrj {
             }
         }
         private static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs uexcea) {
-            Exception Ausnahme = uexcea.ExceptionObject as Exception;
-            if (MDIForm != null) MDIForm.Ausnahmeprotokollierung(Ausnahme, true);
+            if (MDIForm != null) MDIForm.Ausnahmeprotokollierung(uexcea.ExceptionObject as Exception, true);
         }
         private static void Application_ThreadException(object sender, ThreadExceptionEventArgs thexcea) {
-            Exception Ausnahme = thexcea.Exception;
-            MDIForm.Ausnahmeprotokollierung(Ausnahme, true);
+            MDIForm.Ausnahmeprotokollierung(thexcea.Exception, true);
         }
         private void InitializeComponent() {
             AutoScaleBaseSize = new Size(5, 13);
@@ -155,9 +153,7 @@ namespace MDIPrj {
                 // with BeginInvoke and returns at once, so the ref argument is not updated for
                 // that caller.
                 if (InvokeRequired) {
-                    ErzeugeMDIFormMenueDelegate Anw1FormMenuesInvoke =
-                        new ErzeugeMDIFormMenueDelegate(ErzeugeMDIFormMenue);
-                    BeginInvoke(Anw1FormMenuesInvoke,
+                    BeginInvoke(new ErzeugeMDIFormMenueDelegate(ErzeugeMDIFormMenue),
                         new object[] { MDIFormHauptMenue, User_Language });
                     return;
                 }
@@ -1107,8 +1103,7 @@ namespace MDIPrj {
                     }
                     Pfad.Append(".bin");
                     File.Copy(Quelldateien[i].FullName, Pfad.ToString(), true);
-                    ToolStripMenuItem Neue_Form = MDIGlobals.ProgrammMenueItems[0];
-                    ProgrammMenueOnClick(Neue_Form, EventArgs.Empty);
+                    ProgrammMenueOnClick(MDIGlobals.ProgrammMenueItems[0], EventArgs.Empty);
                 }
             } catch (Exception Ausnahme) {
                 SystemSounds.Question.Play();
@@ -1167,8 +1162,7 @@ namespace MDIPrj {
                 FileInfo[] Anw1_Dateien = Anw1_Verzeichnis.GetFiles(Basisname + "*.bin");
                 // One form of type 1 is opened for each matching application file.
                 for (int i = 0; i < Anw1_Dateien.Length; i++) {//je Datei eine Anwendung öffnen
-                    ToolStripMenuItem Neue_Form = MDIGlobals.ProgrammMenueItems[0];
-                    ProgrammMenueOnClick(Neue_Form, EventArgs.Empty);
+                    ProgrammMenueOnClick(MDIGlobals.ProgrammMenueItems[0], EventArgs.Empty);
                 }
             } catch (Exception Ausnahme) {
                 SystemSounds.Question.Play();

@@ -54,15 +54,13 @@ namespace zenraTra
         {
             // ExceptionObject may be any object; when it is not an Exception, the cast yields null
             // and null is passed on.
-            Exception inner = uexcea.ExceptionObject as Exception;
-            if (BPrj != null) BPrj.Ausnahmeprotokollierung(inner, true);
+            if (BPrj != null) BPrj.Ausnahmeprotokollierung(uexcea.ExceptionObject as Exception, true);
         }
         // Ausnahmebehandlung für nicht behandelte Ausnahmen im Programm
         private static void Application_ThreadException(object sender,
             ThreadExceptionEventArgs thexcea)
         {
-            System.Exception inner = thexcea.Exception;
-            BPrj.Ausnahmeprotokollierung(inner, true);
+            BPrj.Ausnahmeprotokollierung(thexcea.Exception, true);
         }
     }
 
