@@ -42,7 +42,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A1_Start_im_Testbetrieb_mit_Menues_und_Symbol()
+        public void Start_im_Testbetrieb_mit_Menues_und_Symbol()
         {
             ANWENDUNG1 Fenster = Starten();
             Assert.Equal(ANW1_TEXTE.ProjektTexte[0, 3], Fenster.Text);
@@ -58,7 +58,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A2_A3_Zeichnung_nur_auf_dem_Boden_ueber_der_gewaehlten_Raumgrafik()
+        public void Zeichnung_nur_auf_dem_Boden_ueber_der_gewaehlten_Raumgrafik()
         {
             ANWENDUNG1 Fenster = Starten();
             Raumgrafik(Fenster, 0).PerformClick();
@@ -76,7 +76,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A3_Raumgrafik_aus_Menue_Kontextmenue_und_Dialog_bleibt_in_beiden_Menues_markiert()
+        public void Raumgrafik_aus_Menue_Kontextmenue_und_Dialog_bleibt_in_beiden_Menues_markiert()
         {
             ANWENDUNG1 Fenster = Starten();
             Menu.MenuItemCollection Kontext = Fenster.BGlobals.BasisKontextMenue.MenuItems[6].MenuItems;
@@ -91,7 +91,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A3_Boden_und_Palette_folgen_Groesse_und_Umgebungslicht()
+        public void Boden_und_Palette_folgen_Groesse_und_Umgebungslicht()
         {
             ANWENDUNG1 Fenster = Starten();
             Fenster.ClientSize = new Size(400, 400);
@@ -107,7 +107,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A4_Dialog_Abbrechen_stellt_die_Werte_beim_Oeffnen_wieder_her_OK_behaelt_sie()
+        public void Dialog_Abbrechen_stellt_die_Werte_beim_Oeffnen_wieder_her_OK_behaelt_sie()
         {
             ANWENDUNG1 Fenster = Starten();
             ANW1_DIALOG Dialog = Dialog_Oeffnen(Fenster);
@@ -133,7 +133,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A4_Dialog_Pause_Aufrufe_und_Hilfe_je_Seite()
+        public void Dialog_Pause_Aufrufe_und_Hilfe_je_Seite()
         {
             ANWENDUNG1 Fenster = Starten();
             ANW1_DIALOG Dialog = Dialog_Oeffnen(Fenster);
@@ -152,7 +152,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A5_Umgebungslicht_vom_Sensor_oder_Meldung_ohne_Sensor()
+        public void Umgebungslicht_vom_Sensor_oder_Meldung_ohne_Sensor()
         {
             ANWENDUNG1 Fenster = Starten();
             ANW1_DIALOG Dialog = Dialog_Oeffnen(Fenster);
@@ -171,7 +171,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A6_Info_zeigt_den_Projekttext_mit_Verweisen()
+        public void Info_zeigt_den_Projekttext_mit_Verweisen()
         {
             ANWENDUNG1 Fenster = Starten();
             Meldungen.Clear();
@@ -181,7 +181,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A7_Raumgrafik_bleibt_nach_dem_Basisblock_ueber_den_Neustart_erhalten()
+        public void Raumgrafik_bleibt_nach_dem_Basisblock_ueber_den_Neustart_erhalten()
         {
             ANWENDUNG1 Fenster = Starten();
             Raumgrafik(Fenster, 1).PerformClick();
@@ -194,7 +194,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A8_Beenden_aus_dem_Programmmenue_schliesst_und_speichert()
+        public void Beenden_aus_dem_Programmmenue_schliesst_und_speichert()
         {
             ANWENDUNG1 Fenster = Starten();
             Fenster.BGlobals.BasisHauptMenue.MenuItems[0].MenuItems[5].PerformClick();
@@ -204,7 +204,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A8_Beenden_aus_dem_Kontextmenue_schliesst_auch_wenn_es_danach_zuklappt()
+        public void Beenden_aus_dem_Kontextmenue_schliesst_auch_wenn_es_danach_zuklappt()
         {
             ANWENDUNG1 Fenster = Starten();
             ContextMenu Kontext = Fenster.BGlobals.BasisKontextMenue;

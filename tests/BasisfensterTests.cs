@@ -25,7 +25,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Z1_Start_zeigt_Titel_Menues_Kontextmenue_und_Statusleiste()
+        public void Start_zeigt_Titel_Menues_Kontextmenue_und_Statusleiste()
         {
             Basisdatei(1);
             BASISPROJEKT Fenster = Zeigen(new BASISPROJEKT());
@@ -43,7 +43,7 @@ namespace Tests
         [Theory]
         [InlineData(typeof(BASISPROJEKT))]
         [InlineData(typeof(MDIPrj.MDI_FORM))]
-        public void Z1_Start_ohne_Bildschirm_meldet_den_urspruenglichen_Fehler(Type Fenstertyp)
+        public void Start_ohne_Bildschirm_meldet_den_urspruenglichen_Fehler(Type Fenstertyp)
         {
             System.Diagnostics.ProcessStartInfo Start = new System.Diagnostics.ProcessStartInfo("mono", "\"" + new Uri(Fenstertyp.Assembly.CodeBase).LocalPath + "\"")
             {
@@ -61,7 +61,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Z2_Zeitschalter_ruft_Programm_auf_und_Groessenaenderung_erneuert_die_Bitmap()
+        public void Zeitschalter_ruft_Programm_auf_und_Groessenaenderung_erneuert_die_Bitmap()
         {
             Basisdatei(1);
             BASISPROJEKT Fenster = Zeigen(new BASISPROJEKT());
@@ -76,7 +76,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Z3_Pause_haelt_den_Ablauf_an_und_Start_setzt_ihn_fort()
+        public void Pause_haelt_den_Ablauf_an_und_Start_setzt_ihn_fort()
         {
             Basisdatei(1);
             BASISPROJEKT Fenster = Zeigen(new BASISPROJEKT());
@@ -94,7 +94,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Z4_Sprache_und_Hilfesprache_bauen_Menues_Titel_und_Statustext_neu()
+        public void Sprache_und_Hilfesprache_bauen_Menues_Titel_und_Statustext_neu()
         {
             Basisdatei(1);
             BASISPROJEKT Fenster = Zeigen(new BASISPROJEKT());
@@ -113,7 +113,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Z5_Statusleiste_und_Hauptmenue_werden_aus_und_wieder_eingeschaltet()
+        public void Statusleiste_und_Hauptmenue_werden_aus_und_wieder_eingeschaltet()
         {
             Basisdatei(1);
             BASISPROJEKT Fenster = Zeigen(new BASISPROJEKT());
@@ -132,12 +132,12 @@ namespace Tests
         }
 
         [Fact]
-        public void Z6_Hilfe_und_Info_zeigen_Hilfedatei_und_Infotext()
+        public void Hilfe_und_Info_zeigen_Hilfedatei_und_Infotext()
         {
             Basisdatei(1);
             BASISPROJEKT Fenster = Zeigen(new BASISPROJEKT());
             MenuItem Hilfe = Fenster.BGlobals.BasisHauptMenue.MenuItems[2];
-            // Mono meldet selbst, dass es keinen Hilfebetrachter gibt
+            // unter Mono öffnen die Hilfeeinträge nichts
             Hilfe.MenuItems[2].PerformClick();
             Hilfe.MenuItems[3].PerformClick();
             Assert.Equal(0, Fenster.BGlobals.catch_Ausnahmen);
@@ -146,7 +146,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Z7_Einstellungen_werden_beim_Schliessen_geschrieben_und_beim_Start_gelesen()
+        public void Einstellungen_werden_beim_Schliessen_geschrieben_und_beim_Start_gelesen()
         {
             Basisdatei(1);
             BASISPROJEKT Fenster = Zeigen(new BASISPROJEKT());
@@ -162,7 +162,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Z7_Fensternummer_ab_2_steht_im_Dateinamen()
+        public void Fensternummer_ab_2_steht_im_Dateinamen()
         {
             BASISPROJEKT Fenster = new BASISPROJEKT();
             Fenster.BGlobals.ProgrammNr = 2;
@@ -172,7 +172,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Z7_fehlende_oder_fehlerhafte_Datei_meldet_und_behaelt_die_Vorgaben()
+        public void fehlende_oder_fehlerhafte_Datei_meldet_und_behaelt_die_Vorgaben()
         {
             BASISPROJEKT Fenster = new BASISPROJEKT();
             Fenster.Programm_Init(1, "\\Basis_Daten.bin");
@@ -188,7 +188,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Z8_Ausnahmen_hoechstens_25_Eintraege_eine_Meldung_und_Anzahl_beim_Schliessen()
+        public void Ausnahmen_hoechstens_25_Eintraege_eine_Meldung_und_Anzahl_beim_Schliessen()
         {
             Basisdatei(1);
             BASISPROJEKT Fenster = Zeigen(new BASISPROJEKT());
@@ -204,7 +204,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Z9_Fenster_mit_Passwoertern_ohne_Schluessel_laeuft_im_Testbetrieb()
+        public void Fenster_mit_Passwoertern_ohne_Schluessel_laeuft_im_Testbetrieb()
         {
             Basisdatei(1);
             BASISPROJEKT Fenster = Zeigen(new BASISPROJEKT(new[] { "PASSWORT_1" }, true));
@@ -215,7 +215,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Z9_falscher_Schluessel_bleibt_im_Testbetrieb()
+        public void falscher_Schluessel_bleibt_im_Testbetrieb()
         {
             File.WriteAllText(Datei("BASISPROJEKT.key"), new string('A', 128));
             BASISPROJEKT Fenster = new BASISPROJEKT();
@@ -226,7 +226,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Z10_Lichtsensor_nur_mit_Messwert_vorhanden()
+        public void Lichtsensor_nur_mit_Messwert_vorhanden()
         {
             BASISPROJEKT Fenster = new BASISPROJEKT();
             Assert.False(Fenster.Lichtsensor_Einschalten());

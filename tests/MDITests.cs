@@ -41,8 +41,8 @@ namespace Tests
             Pumpen(50);
             Menue.HideDropDown();
             Menue.DropDownItems.OfType<ToolStripMenuItem>().ElementAt(Eintrag).PerformClick();
-            foreach (Form Fenster in Application.OpenForms.OfType<BASISPROJEKT>().ToList())
-                ((BASISPROJEKT)Fenster).BGlobals.Pause = true;
+            foreach (BASISPROJEKT Fenster in Application.OpenForms.OfType<BASISPROJEKT>().ToList())
+                Fenster.BGlobals.Pause = true;
             Pumpen(150);
         }
 
@@ -52,7 +52,7 @@ namespace Tests
         }
 
         [Fact]
-        public void M1_M2_Start_mit_Symbol_Bild_Statusleiste_und_Testbetrieb()
+        public void Start_mit_Symbol_Bild_Statusleiste_und_Testbetrieb()
         {
             MDI_FORM MDI = Starten();
             Assert.Equal(MDI.MDIGlobals.BasisTexte[0, 4], MDI.Text);
@@ -70,7 +70,7 @@ namespace Tests
         }
 
         [Fact]
-        public void M1_fehlende_Einstellungsdatei_meldet_und_nimmt_die_Eingabesprache()
+        public void fehlende_Einstellungsdatei_meldet_und_nimmt_die_Eingabesprache()
         {
             MDI_FORM MDI = Zeigen(new MDI_FORM());
             Assert.Equal(MDI.MDIGlobals.MessageBoxTexte[0, 1], Meldungen[0]);
@@ -78,7 +78,7 @@ namespace Tests
         }
 
         [Fact]
-        public void M3_neue_Fenster_je_Typ_mit_der_kleinsten_freien_Nummer_in_Sprache_und_Betriebsart()
+        public void neue_Fenster_je_Typ_mit_der_kleinsten_freien_Nummer_in_Sprache_und_Betriebsart()
         {
             MDI_FORM MDI = Starten();
             MDI.MDIGlobals.SpracheMenueItems[1].PerformClick();
@@ -98,7 +98,7 @@ namespace Tests
         }
 
         [Fact]
-        public void M4_Pause_fuer_alle_alle_schliessen_nach_Rueckfrage_und_Beenden()
+        public void Pause_fuer_alle_alle_schliessen_nach_Rueckfrage_und_Beenden()
         {
             MDI_FORM MDI = Starten();
             ToolStripMenuItem Programm = MDI.MDIGlobals.HauptMenueItems[0];
@@ -118,7 +118,7 @@ namespace Tests
         }
 
         [Fact]
-        public void M5_Wiederherstellen_und_Vorgabe_vier_Fenster()
+        public void Wiederherstellen_und_Vorgabe_vier_Fenster()
         {
             using (ANWENDUNG1 Vorlage = new ANWENDUNG1())
             {
@@ -134,7 +134,7 @@ namespace Tests
         }
 
         [Fact]
-        public void M5_Konfiguration_speichern_und_laden_zeigt_ihr_Verzeichnis()
+        public void Konfiguration_speichern_und_laden_zeigt_ihr_Verzeichnis()
         {
             MDI_FORM MDI = Starten();
             ToolStripMenuItem Programm = MDI.MDIGlobals.HauptMenueItems[0];
@@ -157,7 +157,7 @@ namespace Tests
         }
 
         [Fact]
-        public void M5_Konfiguration_ausserhalb_des_Programmverzeichnisses_wird_abgewiesen()
+        public void Konfiguration_ausserhalb_des_Programmverzeichnisses_wird_abgewiesen()
         {
             MDI_FORM MDI = Starten();
             string Aussen = Path.Combine(Path.GetTempPath(), "MDI_Aussen", "MDIInit_Daten.bin");
@@ -188,7 +188,7 @@ namespace Tests
         }
 
         [Fact]
-        public void M6_Fenstermenue_ordnet_blendet_minimiert_schliesst_und_listet()
+        public void Fenstermenue_ordnet_blendet_minimiert_schliesst_und_listet()
         {
             MDI_FORM MDI = Starten();
             ToolStripMenuItem Programm = MDI.MDIGlobals.HauptMenueItems[0], Fenster = MDI.MDIGlobals.HauptMenueItems[1];
@@ -215,7 +215,7 @@ namespace Tests
         }
 
         [Fact]
-        public void M7_Sprache_und_Hilfesprache_bauen_das_Menue_neu()
+        public void Sprache_und_Hilfesprache_bauen_das_Menue_neu()
         {
             MDI_FORM MDI = Starten();
             MDI.MDIGlobals.SpracheMenueItems[5].PerformClick();
@@ -231,7 +231,7 @@ namespace Tests
         }
 
         [Fact]
-        public void M8_Hilfe_und_Info_mit_drei_Verweisen_in_jeder_Sprache()
+        public void Hilfe_und_Info_mit_drei_Verweisen_in_jeder_Sprache()
         {
             MDI_FORM MDI = Starten();
             int Verweise = 0;
@@ -254,7 +254,7 @@ namespace Tests
         }
 
         [Fact]
-        public void M9_ein_Dialog_folgt_dem_aktiven_Fenster_der_Anwendung_1()
+        public void ein_Dialog_folgt_dem_aktiven_Fenster_der_Anwendung_1()
         {
             MDI_FORM MDI = Starten();
             Klicken(MDI.MDIGlobals.HauptMenueItems[0], 0);
@@ -282,7 +282,7 @@ namespace Tests
         }
 
         [Fact]
-        public void M10_beim_Schliessen_Einstellungen_in_100_Byte_schreiben_und_Ausnahmen_melden()
+        public void beim_Schliessen_Einstellungen_in_100_Byte_schreiben_und_Ausnahmen_melden()
         {
             MDI_FORM MDI = Starten();
             MDI.MDIGlobals.SpracheMenueItems[2].PerformClick();
