@@ -73,7 +73,7 @@ namespace Anw1
         {
             // Serves only as the read target and the write value for the padding bytes past the
             // three settings.
-            bool Gruen = true;
+            bool Fuellwert = true;
             string fname;
             // Falls falscher Dateiname übergeben wurde,
             // den eigenen Dateinamen benutzen.
@@ -122,7 +122,7 @@ namespace Anw1
                     // Wenn Dateiende noch nicht erreicht,
                     // übrige Elemente lesen
                     while (fs.Position < 300L)
-                        Gruen = br.ReadBoolean();
+                        Fuellwert = br.ReadBoolean();
                 }
                 // Schreibe Initialisierungsdatei
                 else if (Aktion == 2)
@@ -134,7 +134,7 @@ namespace Anw1
                     // Wenn Dateiende noch nicht erreicht,
                     // übrige Elemente schreiben
                     while (fs.Position < 300L)
-                        bw.Write(Gruen);
+                        bw.Write(Fuellwert);
                 };
             }
             catch
